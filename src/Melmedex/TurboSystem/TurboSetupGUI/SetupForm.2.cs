@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+using Melmedex.TurboSystem.VistaCommonTools;
+using Melmedex.TurboSystem.VistaGuiTools;
+using Melmedex.TurboSystem.VistaCommonTools.MessageViewer;
+using Melmedex.TurboSystem.VistaCommonTools.ErrorReporter;
+using Melmedex.TurboSystem.VistaFramework.DataModel;
+
+namespace Melmedex.TurboSystem.TurboSetupGUI
+{
+	public partial class SetupForm : baseForm
+	{
+		/// <summary>
+		/// Partial class; the controls it builds come from the designer file's InitializeComponent.
+		/// </summary>
+		public SetupForm()
+		{
+			// Must run first so controls exist before anything touches them.
+			InitializeComponent();
+		}
+	}
+}
