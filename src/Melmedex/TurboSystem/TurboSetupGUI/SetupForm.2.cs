@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using Melmedex.TurboSystem.VistaCommonTools;
 using Melmedex.TurboSystem.VistaGuiTools;
-using Melmedex.TurboSystem.VistaCommonTools.MessageViewer;
-using Melmedex.TurboSystem.VistaCommonTools.ErrorReporter;
-using Melmedex.TurboSystem.VistaFramework.DataModel;
 
 namespace Melmedex.TurboSystem.TurboSetupGUI
 {

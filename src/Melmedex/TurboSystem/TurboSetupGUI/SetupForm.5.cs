@@ -4,13 +4,6 @@ using System.Drawing;
 
 using Melmedex.TurboSystem.VistaGuiTools;
 using Melmedex.TurboSystem.VistaCommonTools;
-using Melmedex.TurboSystem.VistaCommonTools.Units;
-using Melmedex.TurboSystem.BladeModeling;
-using Melmedex.TurboSystem.TurboDesignGUI;
-using Melmedex.TurboSystem.VistaTF.DataModel;
-using Ice = Melmedex.Core.Interop.CoreInterop;
-using Melmedex.TurboSystem.VistaTF.Calculator;
-using Melmedex.TurboSystem.TurboMeshGUI;
 
 namespace Melmedex.TurboSystem.TurboSetupGUI
 {

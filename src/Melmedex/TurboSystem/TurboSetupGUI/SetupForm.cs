@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using Melmedex.Core.Commands;
 using Melmedex.Core.DataModel;
-using Melmedex.Core.DataStructures;
 using Melmedex.Core.Units;
 
 using Melmedex.TurboSystem.VistaCommonTools;

@@ -2,12 +2,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Melviren.TurboSystem;
-using Melviren.TurboSystem.VistaCommonTools;
-using Melviren.TurboSystem.VistaGuiTools;
-using Melviren.VistaTF.DataModel;
+using Melmedex.TurboSystem;
+using Melmedex.TurboSystem.VistaCommonTools;
+using Melmedex.TurboSystem.VistaGuiTools;
+using Melmedex.VistaTF.DataModel;
 
-namespace Melviren.TurboSystem.TurboSetupGUI
+namespace Melmedex.TurboSystem.TurboSetupGUI
 {
     /// <summary>
     /// Setup GUI Form
@@ -606,7 +606,7 @@ namespace Melviren.TurboSystem.TurboSetupGUI
             btnReadResults = new System.Windows.Forms.Button();
             xCoordList = new System.Windows.Forms.ComboBox();
             yCoordList = new System.Windows.Forms.ComboBox();
-            graphPanel = new Melviren.TurboSystem.VistaGuiTools.GraphPanel();
+            graphPanel = new Melmedex.TurboSystem.VistaGuiTools.GraphPanel();
             contextMenuGraph = new System.Windows.Forms.ContextMenuStrip(components);
             includeOutOfDate = new System.Windows.Forms.ToolStripMenuItem();
             graphPanelToolStrip = new System.Windows.Forms.ToolStrip();
@@ -616,7 +616,7 @@ namespace Melviren.TurboSystem.TurboSetupGUI
             btnOK = new System.Windows.Forms.Button();
             lblErrorMsg = new System.Windows.Forms.Label();
             toolTip1 = new System.Windows.Forms.ToolTip(components);
-            graphPanelMax = new Melviren.TurboSystem.VistaGuiTools.GraphPanel();
+            graphPanelMax = new Melmedex.TurboSystem.VistaGuiTools.GraphPanel();
             saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             mainBox.SuspendLayout();
             MainTabControl.SuspendLayout();

@@ -4,16 +4,15 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Melviren.TurboSystem.VistaGuiTools;
-using Melviren.TurboSystem.VistaCommonTools;
-using Melviren.Core.Commands;
-using Melviren.Core.DataModel;
-using Melviren.Core.DataModel.ProjectSystem;
+using Melmedex.TurboSystem.VistaGuiTools;
+using Melmedex.TurboSystem.VistaCommonTools;
+using Melmedex.Core.Commands;
+using Melmedex.Core.DataModel;
 using System.IO;
 using System.Drawing.Drawing2D;
-using Melviren.Core.Units;
+using Melmedex.Core.Units;
 
-namespace Melviren.TurboSystem.TurboSetupGUI
+namespace Melmedex.TurboSystem.TurboSetupGUI
 {
 	public partial class SetupForm : baseForm
     {

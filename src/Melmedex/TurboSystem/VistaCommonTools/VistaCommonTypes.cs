@@ -1,0 +1,11 @@
+namespace Melmedex.TurboSystem.VistaCommonTools
+{
+    public static class VistaCommonTypes
+    {
+        public enum ImpellerType
+        {
+            Unshrouded,
+            Shrouded
+        }
+    }
+}
