@@ -84,18 +84,17 @@ namespace Melmedex.TurboSystem.VistaGuiTools
         {
             Graphics g = e.Graphics;
             g.SmoothingMode = SmoothingMode.AntiAlias;
-            Rectangle plot = new Rectangle(LeftMargin, TopMargin,
+            // A tool bar docked at the top takes its room from the chart.
+            int top = Controls.Cast<Control>().Where(child => child.Visible && child.Dock == DockStyle.Top).Sum(child => child.Height);
+            Rectangle plot = new Rectangle(LeftMargin, top + TopMargin,
                 Math.Max(1, ClientSize.Width - LeftMargin - RightMargin - (ShowLegend ? LegendWidth : 0)),
-                Math.Max(1, ClientSize.Height - TopMargin - BottomMargin));
+                Math.Max(1, ClientSize.Height - top - TopMargin - BottomMargin));
             using (var font = new Font(Font.FontFamily, 8))
             using (var bold = new Font(Font.FontFamily, 10, FontStyle.Bold))
             {
                 DrawAxes(g, plot, font, bold);
-                var clip = g.Clip;
-                g.SetClip(new Rectangle(plot.X - 8, plot.Y - 8, plot.Width + 16, plot.Height + 16));
                 DrawCurves(g, plot);
                 DrawPoints(g, plot, font);
-                g.Clip = clip;
                 if (ShowLegend)
                 {
                     DrawLegends(g, plot, font, bold);
@@ -112,7 +111,7 @@ namespace Melmedex.TurboSystem.VistaGuiTools
         private void DrawAxes(Graphics g, Rectangle plot, Font font, Font bold)
         {
             var center = new StringFormat { Alignment = StringAlignment.Center };
-            g.DrawString(Title ?? "", bold, Brushes.Black, plot.Left + plot.Width / 2f, 15, center);
+            g.DrawString(Title ?? "", bold, Brushes.Black, plot.Left + plot.Width / 2f, plot.Top - TopMargin + 15, center);
             g.DrawString(XTitle ?? "", font, Brushes.Black, plot.Left + plot.Width / 2f, plot.Bottom + 30, center);
             var state = g.Save();
             g.TranslateTransform(15, plot.Top + plot.Height / 2f);
