@@ -124,27 +124,44 @@ namespace TurboSetupGUI.Tests
             using (Dialog dialog = Solved(bench))
             {
                 // The save dialog offers PerformanceMap.csv in the project's user files: accept it.
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += (sender, e) =>
+                Action save = () =>
                 {
-                    Form save = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Text == "Save CSV File");
-                    if (save != null)
+                    var timer = new Timer { Interval = 200 };
+                    timer.Tick += (sender, e) =>
                     {
-                        timer.Stop();
-                        ((Button)save.AcceptButton).PerformClick();
-                    }
+                        Form saveDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Text == "Save CSV File");
+                        if (saveDialog != null)
+                        {
+                            timer.Stop();
+                            ((Button)saveDialog.AcceptButton).PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    dialog.Tool("btnSave").PerformClick();
+                    timer.Dispose();
                 };
-                timer.Start();
-                dialog.Tool("btnSave").PerformClick();
-                timer.Dispose();
+                save();
 
-                string[] rows = File.ReadAllLines(Path.Combine(bench.Context.Project.FileManager.GetUserFilesDirectoryPath(), "PerformanceMap.csv"));
+                string path = Path.Combine(bench.Context.Project.FileManager.GetUserFilesDirectoryPath(), "PerformanceMap.csv");
+                string[] rows = File.ReadAllLines(path);
                 Assert.Equal("Fluid Flow System, Turbo Fluid Flow (TFF)", rows[0]);
                 Assert.Equal("Rotational Speed [%], Mass Flow [kg s^-1], P0 Ratio (t-t) []", rows[1]);
                 Assert.StartsWith("100, 1, 3.", rows[2]);
                 Assert.EndsWith(", Base Duty", rows[2]);
                 Assert.Equal(new[] { "1.1", "1.05", "1", "0.95", "0.9" }, rows.Skip(3).Take(5).Select(row => row.Split(',')[1].Trim()));
                 Assert.Equal(new[] { "" }, rows.Skip(8));
+
+                // A save that fails part-way (out-of-date points included, a mass flow added and
+                // written since the results were read) still closes the file.
+                File.Delete(path);
+                dialog.Menu("graphPanel", "includeOutOfDate");
+                dialog.Tab("Speedlines");
+                dialog.Menu("speedlineBox1", "addMassFlow");
+                dialog.Click("btnUpdateMassFlows1");
+                dialog.Click("btnWriteOperPts");
+                dialog.Tab("Map");
+                Record.Exception(save);
+                using (new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
             }
         }
     }
