@@ -151,8 +151,8 @@ namespace TurboSetupGUI.Tests
                 Assert.Equal(new[] { "1.1", "1.05", "1", "0.95", "0.9" }, rows.Skip(3).Take(5).Select(row => row.Split(',')[1].Trim()));
                 Assert.Equal(new[] { "" }, rows.Skip(8));
 
-                // A save that fails part-way (out-of-date points included, a mass flow added and
-                // written since the results were read) still closes the file.
+                // With out-of-date points included, a mass flow added and written since the
+                // results were read, the save writes the map the chart still shows and closes the file.
                 File.Delete(path);
                 dialog.Menu("graphPanel", "includeOutOfDate");
                 dialog.Tab("Speedlines");
@@ -160,8 +160,9 @@ namespace TurboSetupGUI.Tests
                 dialog.Click("btnUpdateMassFlows1");
                 dialog.Click("btnWriteOperPts");
                 dialog.Tab("Map");
-                Record.Exception(save);
+                save();
                 using (new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+                Assert.Equal(rows, File.ReadAllLines(path));
             }
         }
     }

@@ -417,19 +417,21 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
         toolTip1.SetToolTip(dutyBox, "Design Point: DP" + baseDP.Name);
       }
 
+      // A local copy: _operatingPts stays the one read with the results that the map shows.
+      List<List<DataReference>> operatingPts = null;
       using (_context.ContainerReadLock(_wbOperations.GetDataReference().Container))
       {
-        _operatingPts = (List<List<DataReference>>)_context.Project.GetProperty(_wbOperations.GetDataReference(), "OperatingPts");
+        operatingPts = (List<List<DataReference>>)_context.Project.GetProperty(_wbOperations.GetDataReference(), "OperatingPts");
       }
       for (int i = 0; i < _maxSpeedlines; i++)
       {
         for (int j = 0; j < _maxFlowrates; j++)
         {
-          // Only slots with an assigned operating point get a tooltip. _operatingPts must cover
+          // Only slots with an assigned operating point get a tooltip. operatingPts must cover
           // _maxSpeedlines × _maxFlowrates.
-          if (_operatingPts[i][j] != null)
+          if (operatingPts[i][j] != null)
           {
-            toolTip1.SetToolTip(_massflows[i][j], "Design Point: DP" + _operatingPts[i][j].Name + "\nvalue > 0");
+            toolTip1.SetToolTip(_massflows[i][j], "Design Point: DP" + operatingPts[i][j].Name + "\nvalue > 0");
           }
         }
       }
