@@ -41,6 +41,10 @@ namespace TurboSetupGUI.Tests
                 Assert.Equal("P0 Ratio (t-t) vs Mass Flow", chart.Title);
                 Assert.Equal(new[] { 0.9f, 0.95f, 1.0f, 1.05f, 1.1f }, chart.DataSets.Single().Single().Select(p => (float)Math.Round(p.X, 4)));
                 Assert.Contains("Rotational Speed: 100 %", dialog.Text("rtbResultsTable"));
+                // Each refresh writes the table again in the same fonts, not in new ones.
+                Font tableFont = dialog.Get<RichTextBox>("rtbResultsTable").Font;
+                dialog.Click("btnReadResults");
+                Assert.Same(tableFont, dialog.Get<RichTextBox>("rtbResultsTable").Font);
 
                 systems.SetSelected(1, true);
                 Assert.Equal(2, chart.DataSets.Count);

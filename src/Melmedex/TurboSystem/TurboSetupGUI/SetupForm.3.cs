@@ -781,6 +781,13 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
         components.Dispose();
       }
       base.Dispose(disposing);
+      if (disposing)
+      {
+        _tableFont.Dispose();
+        _tableBoldFont.Dispose();
+        _tableUnderlineFont.Dispose();
+        _tableItalicFont.Dispose();
+      }
     }
   }
 }

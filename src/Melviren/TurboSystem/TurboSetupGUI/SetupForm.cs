@@ -319,6 +319,12 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             rtb.Text = "";
         }
 
+        // The results table's fonts are made once and disposed with the form.
+        private readonly Font _tableFont = new Font("Courier", 8);
+        private readonly Font _tableBoldFont = new Font("Courier", 8, FontStyle.Bold);
+        private readonly Font _tableUnderlineFont = new Font("Courier", 8, FontStyle.Underline);
+        private readonly Font _tableItalicFont = new Font("Courier", 8, FontStyle.Italic);
+
         private void PlotTable(RichTextBox rtb)
         {
             double x, y;
@@ -377,22 +383,22 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
 
                 string xHeading = string.Format("{0} [{1}]",_resultsNames[sysRef][plotParams["X"]],_wbOperations.GetParameterUnit(_context,plotParams["X"]));
                 string yHeading = string.Format("{0} [{1}]",_resultsNames[sysRef][plotParams["Y"]],_wbOperations.GetParameterUnit(_context,plotParams["Y"]));
-                rtb.Font = new Font("Courier",8);
+                rtb.Font = _tableFont;
                 // SelectionFont and SelectionColor apply to the text appended next, so each one
                 // must be set before its AppendText.
-                rtb.SelectionFont = new Font(rtb.Font, FontStyle.Bold);
+                rtb.SelectionFont = _tableBoldFont;
                 rtb.AppendText(String.Format("  {0,-25}  {1,-25}\n", xHeading, yHeading));
-                rtb.SelectionFont = new Font(rtb.Font, FontStyle.Underline);
+                rtb.SelectionFont = _tableUnderlineFont;
                 rtb.AppendText(String.Format("\n{0}\n", UniqueSysName(sysRef)));
-                rtb.SelectionFont = new Font(rtb.Font, FontStyle.Italic);
+                rtb.SelectionFont = _tableItalicFont;
                 rtb.AppendText(String.Format("Base Duty:\n"));
-                rtb.SelectionFont = new Font(rtb.Font, FontStyle.Regular);
+                rtb.SelectionFont = _tableFont;
                 rtb.SelectionColor = baseLabel.TextColor;
                 rtb.AppendText(baseLabel.Text);
                 foreach (var speed in sortedDataLabels.Keys) {
-                    rtb.SelectionFont = new Font(rtb.Font, FontStyle.Italic);
+                    rtb.SelectionFont = _tableItalicFont;
                     rtb.AppendText(String.Format("\nRotational Speed: {0} %\n",speed));
-                    rtb.SelectionFont = new Font(rtb.Font, FontStyle.Regular);
+                    rtb.SelectionFont = _tableFont;
                     foreach (var label in sortedDataLabels[speed]) {
                         rtb.SelectionColor = label.TextColor;
                         rtb.AppendText(label.Text);
