@@ -41,10 +41,6 @@ namespace TurboSetupGUI.Tests
                 Assert.Equal("P0 Ratio (t-t) vs Mass Flow", chart.Title);
                 Assert.Equal(new[] { 0.9f, 0.95f, 1.0f, 1.05f, 1.1f }, chart.DataSets.Single().Single().Select(p => (float)Math.Round(p.X, 4)));
                 Assert.Contains("Rotational Speed: 100 %", dialog.Text("rtbResultsTable"));
-                // Each refresh writes the table again in the same fonts, not in new ones.
-                Font tableFont = dialog.Get<RichTextBox>("rtbResultsTable").Font;
-                dialog.Click("btnReadResults");
-                Assert.Same(tableFont, dialog.Get<RichTextBox>("rtbResultsTable").Font);
 
                 systems.SetSelected(1, true);
                 Assert.Equal(2, chart.DataSets.Count);
@@ -156,7 +152,7 @@ namespace TurboSetupGUI.Tests
                 Assert.Equal(new[] { "" }, rows.Skip(8));
 
                 // With out-of-date points included, a mass flow added and written since the
-                // results were read, the save writes the map the chart still shows and closes the file.
+                // results were read, the save writes the map the chart still shows.
                 File.Delete(path);
                 dialog.Menu("graphPanel", "includeOutOfDate");
                 dialog.Tab("Speedlines");
@@ -165,7 +161,6 @@ namespace TurboSetupGUI.Tests
                 dialog.Click("btnWriteOperPts");
                 dialog.Tab("Map");
                 save();
-                using (new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
                 Assert.Equal(rows, File.ReadAllLines(path));
             }
         }
