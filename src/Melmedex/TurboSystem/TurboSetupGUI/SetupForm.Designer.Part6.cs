@@ -19,7 +19,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow12
             // 
-            this.txtSpeed3MassFlow12.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow12.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow12.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed3MassFlow12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow12.ContextMenuStrip = contextMenuMassFlow;
@@ -30,7 +30,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow11
             // 
-            this.txtSpeed3MassFlow11.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow11.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow11.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed3MassFlow11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow11.ContextMenuStrip = contextMenuMassFlow;
@@ -41,7 +41,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow13
             // 
-            this.txtSpeed3MassFlow13.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow13.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow13.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed3MassFlow13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow13.ContextMenuStrip = contextMenuMassFlow;
@@ -52,7 +52,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow10
             // 
-            this.txtSpeed3MassFlow10.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow10.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow10.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed3MassFlow10.Location = new System.Drawing.Point(655, 12);
@@ -62,7 +62,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // lblMassflowTitle3
             // 
-            this.lblMassflowTitle3.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.lblMassflowTitle3.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblMassflowTitle3.AutoSize = true;
             this.lblMassflowTitle3.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblMassflowTitle3.Location = new System.Drawing.Point(6, 14);
@@ -73,7 +73,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow9
             // 
-            this.txtSpeed3MassFlow9.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow9.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow9.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed3MassFlow9.Location = new System.Drawing.Point(595, 12);
@@ -83,7 +83,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow1
             // 
-            this.txtSpeed3MassFlow1.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow1.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed3MassFlow1.Location = new System.Drawing.Point(115, 12);
@@ -93,7 +93,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow7
             // 
-            this.txtSpeed3MassFlow7.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow7.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow7.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed3MassFlow7.Location = new System.Drawing.Point(475, 12);
@@ -103,7 +103,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow2
             // 
-            this.txtSpeed3MassFlow2.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow2.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow2.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed3MassFlow2.Location = new System.Drawing.Point(175, 12);
@@ -113,7 +113,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow5
             // 
-            this.txtSpeed3MassFlow5.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow5.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow5.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed3MassFlow5.Location = new System.Drawing.Point(355, 12);
@@ -123,7 +123,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow4
             // 
-            this.txtSpeed3MassFlow4.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow4.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow4.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed3MassFlow4.Location = new System.Drawing.Point(295, 12);
@@ -133,7 +133,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow3
             // 
-            this.txtSpeed3MassFlow3.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow3.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow3.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed3MassFlow3.Location = new System.Drawing.Point(235, 12);
@@ -143,7 +143,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow6
             // 
-            this.txtSpeed3MassFlow6.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow6.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow6.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed3MassFlow6.Location = new System.Drawing.Point(415, 12);
@@ -153,7 +153,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed3MassFlow8
             // 
-            this.txtSpeed3MassFlow8.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed3MassFlow8.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed3MassFlow8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed3MassFlow8.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed3MassFlow8.Location = new System.Drawing.Point(535, 12);
@@ -333,7 +333,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow15
             // 
-            this.txtSpeed2MassFlow15.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow15.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow15.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed2MassFlow15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow15.ContextMenuStrip = contextMenuMassFlow;
@@ -344,7 +344,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow14
             // 
-            this.txtSpeed2MassFlow14.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow14.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow14.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed2MassFlow14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow14.ContextMenuStrip = contextMenuMassFlow;
@@ -355,7 +355,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow12
             // 
-            this.txtSpeed2MassFlow12.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow12.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow12.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed2MassFlow12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow12.ContextMenuStrip = contextMenuMassFlow;
@@ -366,7 +366,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow11
             // 
-            this.txtSpeed2MassFlow11.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow11.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow11.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed2MassFlow11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow11.ContextMenuStrip = contextMenuMassFlow;
@@ -377,7 +377,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow13
             // 
-            this.txtSpeed2MassFlow13.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow13.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow13.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed2MassFlow13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow13.ContextMenuStrip = contextMenuMassFlow;
@@ -388,7 +388,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow10
             // 
-            this.txtSpeed2MassFlow10.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow10.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow10.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed2MassFlow10.Location = new System.Drawing.Point(655, 12);
@@ -398,7 +398,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // lblMassflowTitle2
             // 
-            this.lblMassflowTitle2.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.lblMassflowTitle2.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblMassflowTitle2.AutoSize = true;
             this.lblMassflowTitle2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblMassflowTitle2.Location = new System.Drawing.Point(6, 14);
@@ -409,7 +409,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow9
             // 
-            this.txtSpeed2MassFlow9.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow9.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow9.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed2MassFlow9.Location = new System.Drawing.Point(595, 12);
@@ -419,7 +419,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow1
             // 
-            this.txtSpeed2MassFlow1.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow1.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed2MassFlow1.Location = new System.Drawing.Point(115, 12);
@@ -429,7 +429,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow7
             // 
-            this.txtSpeed2MassFlow7.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow7.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow7.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed2MassFlow7.Location = new System.Drawing.Point(475, 12);
@@ -439,7 +439,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow2
             // 
-            this.txtSpeed2MassFlow2.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow2.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow2.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed2MassFlow2.Location = new System.Drawing.Point(175, 12);
@@ -449,7 +449,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow5
             // 
-            this.txtSpeed2MassFlow5.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow5.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow5.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed2MassFlow5.Location = new System.Drawing.Point(355, 12);
@@ -459,7 +459,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow4
             // 
-            this.txtSpeed2MassFlow4.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow4.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow4.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed2MassFlow4.Location = new System.Drawing.Point(295, 12);
@@ -469,7 +469,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow3
             // 
-            this.txtSpeed2MassFlow3.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow3.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow3.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed2MassFlow3.Location = new System.Drawing.Point(235, 12);
@@ -479,7 +479,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow6
             // 
-            this.txtSpeed2MassFlow6.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow6.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow6.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed2MassFlow6.Location = new System.Drawing.Point(415, 12);
@@ -489,7 +489,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed2MassFlow8
             // 
-            this.txtSpeed2MassFlow8.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed2MassFlow8.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed2MassFlow8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed2MassFlow8.ContextMenuStrip = contextMenuMassFlow;
             this.txtSpeed2MassFlow8.Location = new System.Drawing.Point(535, 12);
@@ -669,7 +669,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow15
             // 
-            this.txtSpeed1MassFlow15.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow15.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow15.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow15.ContextMenuStrip = contextMenuMassFlow;
@@ -680,7 +680,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow14
             // 
-            this.txtSpeed1MassFlow14.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow14.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow14.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow14.ContextMenuStrip = contextMenuMassFlow;
@@ -691,7 +691,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow12
             // 
-            this.txtSpeed1MassFlow12.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow12.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow12.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow12.ContextMenuStrip = contextMenuMassFlow;
@@ -702,7 +702,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow11
             // 
-            this.txtSpeed1MassFlow11.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow11.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow11.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow11.ContextMenuStrip = contextMenuMassFlow;
@@ -713,7 +713,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow13
             // 
-            this.txtSpeed1MassFlow13.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow13.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow13.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow13.ContextMenuStrip = contextMenuMassFlow;
@@ -724,7 +724,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow10
             // 
-            this.txtSpeed1MassFlow10.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow10.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow10.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow10.ContextMenuStrip = contextMenuMassFlow;
@@ -735,7 +735,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // lblMassflowTitle1
             // 
-            this.lblMassflowTitle1.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.lblMassflowTitle1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lblMassflowTitle1.AutoSize = true;
             this.lblMassflowTitle1.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblMassflowTitle1.Location = new System.Drawing.Point(6, 14);
@@ -746,7 +746,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow9
             // 
-            this.txtSpeed1MassFlow9.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow9.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow9.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow9.ContextMenuStrip = contextMenuMassFlow;
@@ -757,7 +757,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow1
             // 
-            this.txtSpeed1MassFlow1.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow1.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow1.ContextMenuStrip = contextMenuMassFlow;
@@ -768,7 +768,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow2
             // 
-            this.txtSpeed1MassFlow2.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow2.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow2.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow2.ContextMenuStrip = contextMenuMassFlow;
@@ -779,7 +779,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow7
             // 
-            this.txtSpeed1MassFlow7.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow7.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow7.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow7.ContextMenuStrip = contextMenuMassFlow;
@@ -790,7 +790,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow4
             // 
-            this.txtSpeed1MassFlow4.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow4.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow4.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow4.ContextMenuStrip = contextMenuMassFlow;
@@ -801,7 +801,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow6
             // 
-            this.txtSpeed1MassFlow6.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow6.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow6.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow6.ContextMenuStrip = contextMenuMassFlow;
@@ -812,7 +812,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow5
             // 
-            this.txtSpeed1MassFlow5.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow5.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow5.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow5.ContextMenuStrip = contextMenuMassFlow;
@@ -823,7 +823,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow8
             // 
-            this.txtSpeed1MassFlow8.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow8.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow8.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow8.ContextMenuStrip = contextMenuMassFlow;
@@ -834,7 +834,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             // 
             // txtSpeed1MassFlow3
             // 
-            this.txtSpeed1MassFlow3.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
+            this.txtSpeed1MassFlow3.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSpeed1MassFlow3.BackColor = System.Drawing.SystemColors.Window;
             this.txtSpeed1MassFlow3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSpeed1MassFlow3.ContextMenuStrip = contextMenuMassFlow;
