@@ -24,20 +24,20 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
       {
         // The limit is enforced here and reported through ArgumentError, which disables mainBox
         // until OK is pressed.
-        if (tffSystemsList.SelectedItems.Count > 6)
+        if (tffSystemsList.SelectedItems.Count > maxTFFSystemsPlot)
         {
-          throw new ArgumentException("A maximum of " + 6.ToString() + " Turbo Fluid Flow systems can be plotted at once. Please reselect and try again.");
+          throw new ArgumentException("A maximum of " + maxTFFSystemsPlot.ToString() + " Turbo Fluid Flow systems can be plotted at once. Please reselect and try again.");
         }
 
         if (tffSystemsList.SelectedItems.Count > 0)
         {
-          Dictionary<DataReference, Dictionary<DataReference, string>> speedSystemsLabels = new Dictionary<DataReference, Dictionary<DataReference, string>>();
+          Dictionary<DataReference, Dictionary<DataReference, string>> selectedSystemsLabels = new Dictionary<DataReference, Dictionary<DataReference, string>>();
           foreach (int id in tffSystemsList.SelectedIndices)
           {
             DataReference system = _tffSystems[id];
-            speedSystemsLabels.Add(system, ParameterLabels(system));
+            selectedSystemsLabels.Add(system, ParameterLabels(system));
           }
-          Dictionary<DataReference, Dictionary<DataReference, string>> commonResults = GetCommonResults(speedSystemsLabels);
+          Dictionary<DataReference, Dictionary<DataReference, string>> commonResults = GetCommonResults(selectedSystemsLabels);
           _resultsNames = GetUniqueResults(commonResults);
 
           List<String> uniqueNames = new List<String>();
@@ -272,7 +272,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
       {
         // This reflects visibility from the last ShowSpeedlineBoxes call, not the data model
         // directly.
-        activeSpeedlines.Add(_speedlines[i][0].Visible ? true : false);
+        activeSpeedlines.Add(_speedlines[i][0].Visible);
       }
       return activeSpeedlines;
     }
@@ -365,21 +365,22 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
         percentSpd = (int)_context.Project.GetProperty(_wbOperations.GetDataReference(), "Omega" + (speedIndex + 1).ToString());
       }
       // 10% of the raw design mass flow value, with no unit conversion.
-      double minMassflow = 0.1 * qMassFlow.Value;
+      double flowMargin = 0.1 * qMassFlow.Value;
       // The integer percent speed becomes a fraction. For example, 80 gives 0.8.
-      double maxMassflow = (double)percentSpd / 100;
+      double speedFraction = (double)percentSpd / 100;
 
-      // Box 5 gets fraction * flow + 10% of flow. For example, flow 10 at 80% gives 8 + 1 = 9.
-      _speedlines[speedIndex][5].Text = string.Format("{0:0.####}", (maxMassflow * qMassFlow.Value + minMassflow));
-      IFormWidget minFlowwidget = GetWidget(_speedlines[speedIndex][5]);
-      if (minFlowwidget != null) { minFlowwidget.PopulateDataModel(btnSI.Checked); }
-
-      // Box 7 gets fraction * flow - 10% of flow, but never below 10% of fraction * flow. For
-      // example, flow 10 at 80% gives max(7, 0.8) = 7, while at 5% it gives max(-0.5, 0.05) =
-      // 0.05, so the value stays positive.
-      _speedlines[speedIndex][7].Text = string.Format("{0:0.####}", Math.Max((maxMassflow * qMassFlow.Value - minMassflow), (maxMassflow * qMassFlow.Value) * .1));
-      IFormWidget maxFlowWidget = GetWidget(_speedlines[speedIndex][7]);
+      // The maximum flow box gets fraction * flow + 10% of flow. For example, flow 10 at 80% gives
+      // 8 + 1 = 9.
+      _speedlines[speedIndex][5].Text = string.Format("{0:0.####}", (speedFraction * qMassFlow.Value + flowMargin));
+      IFormWidget maxFlowWidget = GetWidget(_speedlines[speedIndex][5]);
       if (maxFlowWidget != null) { maxFlowWidget.PopulateDataModel(btnSI.Checked); }
+
+      // The minimum flow box gets fraction * flow - 10% of flow, but never below 10% of
+      // fraction * flow. For example, flow 10 at 80% gives max(7, 0.8) = 7, while at 5% it gives
+      // max(-0.5, 0.05) = 0.05, so the value stays positive.
+      _speedlines[speedIndex][7].Text = string.Format("{0:0.####}", Math.Max((speedFraction * qMassFlow.Value - flowMargin), (speedFraction * qMassFlow.Value) * .1));
+      IFormWidget minFlowWidget = GetWidget(_speedlines[speedIndex][7]);
+      if (minFlowWidget != null) { minFlowWidget.PopulateDataModel(btnSI.Checked); }
     }
 
     /// <summary>
@@ -686,7 +687,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
     public override void FormatError(FormatException fEx, Control ctrl)
     {
       mainBox.Enabled = false;
-      lblErrorMsg.Text = fEx.Message.ToString();
+      lblErrorMsg.Text = fEx.Message;
       btnOK.Visible = true;
     }
 
@@ -699,7 +700,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
     public override void ArgumentError(ArgumentException argEx, Control ctrl)
     {
       mainBox.Enabled = false;
-      lblErrorMsg.Text = argEx.Message.ToString();
+      lblErrorMsg.Text = argEx.Message;
       btnOK.Visible = true;
     }
 

@@ -42,7 +42,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
 
         private Dictionary<DataReference, Dictionary<DataReference, string>> GetCommonResults(Dictionary<DataReference, Dictionary<DataReference, string>> results)
         {
-            var temp = new Dictionary<DataReference, Dictionary<DataReference, string>>();
+            var commonResults = new Dictionary<DataReference, Dictionary<DataReference, string>>();
             // A copy of the keys is taken before the loop starts.
             foreach (var tffSys in new List<DataReference> (results.Keys)) {
                 var badResults = new List<DataReference>();
@@ -57,50 +57,50 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
                         }
                     }
                 }
-                var temp2 = new Dictionary<DataReference, string>();
+                var commonParams = new Dictionary<DataReference, string>();
                 foreach (var param in results[tffSys].Keys) {
                     if (!badResults.Contains(param)) {
-                        temp2.Add(param,results[tffSys][param]);
+                        commonParams.Add(param,results[tffSys][param]);
                     }
                 }
-                temp.Add(tffSys,temp2);
+                commonResults.Add(tffSys,commonParams);
             }
-            return temp;
+            return commonResults;
         }
 
         private Dictionary<DataReference, Dictionary<DataReference, string>> GetUniqueResults(Dictionary<DataReference, Dictionary<DataReference, string>> results)
         {
-            var temp = new Dictionary<DataReference, Dictionary<DataReference, string>>();
+            var uniqueResults = new Dictionary<DataReference, Dictionary<DataReference, string>>();
             foreach (var tffSys in results.Keys) {
-                var temp2 = new Dictionary<DataReference, string>();
+                var uniqueParams = new Dictionary<DataReference, string>();
                 foreach (var param in results[tffSys].Keys) {
                     bool valueIsUnique = true;
                     // The first parameter seen with a given value is kept. Later parameters with
                     // the same string are dropped. The order depends on the dictionary's
                     // enumeration order.
-                    foreach (var value in temp2.Values) {
+                    foreach (var value in uniqueParams.Values) {
                         if (results[tffSys][param] == value) {
                             valueIsUnique = false;
                         }
                     }
                     if (valueIsUnique) {
-                        temp2.Add(param, results[tffSys][param]);
+                        uniqueParams.Add(param, results[tffSys][param]);
                     }
                 }
-                temp.Add(tffSys,temp2);
+                uniqueResults.Add(tffSys,uniqueParams);
             }
-            return temp;
+            return uniqueResults;
         }
 
         private Dictionary<DataReference,string> ParameterLabels(DataReference tffSys)
         {
-            DataContainerReference ssysResultsDir = _wbOperations.GetContainerForSystemComponent(_context,tffSys,"Results");
-            DataReferenceSet resultsParams = _wbOperations.GetResultsParameters(_context,ssysResultsDir);
-            var temp = new Dictionary<DataReference, string>();
+            DataContainerReference resultsContainer = _wbOperations.GetContainerForSystemComponent(_context,tffSys,"Results");
+            DataReferenceSet resultsParams = _wbOperations.GetResultsParameters(_context,resultsContainer);
+            var labels = new Dictionary<DataReference, string>();
             foreach (DataReference d in resultsParams) {
-                temp.Add(d,(string)_wbOperations.GetEntityProperty(_context,d,"DisplayText"));
+                labels.Add(d,(string)_wbOperations.GetEntityProperty(_context,d,"DisplayText"));
             }
-            return temp;
+            return labels;
         }
 
         private void ShowResults()
@@ -148,16 +148,15 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
 
             _speedlineActive = new List<bool>();
             // Marks a speed row as active when it has at least one defined operating point.
-            // Despite its name, emptyRow is true when the row is non-empty.
             for (int i = 0; i < _maxSpeedlines; i++) {
-                bool emptyRow = false;
+                bool activeRow = false;
                 for (int j = 0; j < _maxFlowrates; j++) {
                     if ( _operatingPts[i][j] != null) {
-                        emptyRow = true;
+                        activeRow = true;
                         break;
                     }
                 }
-                _speedlineActive.Add(emptyRow);
+                _speedlineActive.Add(activeRow);
             }
         }
 
@@ -519,7 +518,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
         {
             // Index 0 selects the user-gamma model, which shows the gamma input. Any other index
             // shows the real-property and Cp coefficient boxes.
-            bool gamma_model = (this.gasPropsList.SelectedIndex == 0 ? true : false);
+            bool gamma_model = this.gasPropsList.SelectedIndex == 0;
             this.lblGammaUser.Visible = gamma_model;
             this.txtGammaUser.Visible = gamma_model;
             this.RealPropsBox.Visible = !gamma_model;
@@ -530,7 +529,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
         {
             // Index 0 selects a chemical species from the material list. Other indices show the
             // user-defined property box.
-            bool chem_species = (materialOptList.SelectedIndex == 0 ? true : false);
+            bool chem_species = materialOptList.SelectedIndex == 0;
             this.lblMaterialName.Visible = chem_species;
             this.materialList.Visible = chem_species;
             this.userPropertiesBox.Visible = !chem_species;
@@ -539,7 +538,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
         void tipConfigList_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // Checkbox is displayed only if Tip Clear Analysis is included
-            this.chkTipClear.Visible = (this.tipConfigList.SelectedIndex == 0 ? true : false);
+            this.chkTipClear.Visible = this.tipConfigList.SelectedIndex == 0;
         }
     }
 }

@@ -1,4 +1,4 @@
-#region Using Directives and usings cleanup
+#region Using Directives
 
 using System;
 using System.Collections.Generic;
