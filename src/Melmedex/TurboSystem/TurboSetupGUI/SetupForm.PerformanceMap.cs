@@ -414,7 +414,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
             using (StreamWriter sWriter = new StreamWriter(fileStream)) {
                 // A fixed en-US culture keeps the decimal point as '.', so a comma decimal separator
                 // cannot break the comma-separated columns. The headers are written without it.
-                System.Globalization.CultureInfo uiCulture = new System.Globalization.CultureInfo("en-US");
+                System.Globalization.CultureInfo csvCulture = new System.Globalization.CultureInfo("en-US");
 
                 // Start Writing to CSV file
                 sWriter.BaseStream.Seek(0, SeekOrigin.Begin);
@@ -423,16 +423,16 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
                     // dictionary. This assumes every system lists its parameters in the same order.
                     var xParam = _resultsNames[tffSys].Keys.ElementAt(xCoordList.SelectedIndex);
                     var yParam = _resultsNames[tffSys].Keys.ElementAt(yCoordList.SelectedIndex);
-                    string special = "Rotational Speed [%]";
-                    string first = string.Format("{0} [{1}]", _resultsNames[tffSys][xParam], _wbOperations.GetParameterUnit(_context, xParam));
-                    string second = string.Format("{0} [{1}]", _resultsNames[tffSys][yParam], _wbOperations.GetParameterUnit(_context, yParam));
+                    string speedHeading = "Rotational Speed [%]";
+                    string xHeading = string.Format("{0} [{1}]", _resultsNames[tffSys][xParam], _wbOperations.GetParameterUnit(_context, xParam));
+                    string yHeading = string.Format("{0} [{1}]", _resultsNames[tffSys][yParam], _wbOperations.GetParameterUnit(_context, yParam));
                     sWriter.WriteLine(string.Format("Fluid Flow System, {0}", UniqueSysName(tffSys)));
-                    sWriter.WriteLine(string.Format("{0}, {1}, {2}", special, first, second));
+                    sWriter.WriteLine(string.Format("{0}, {1}, {2}", speedHeading, xHeading, yHeading));
                     if (_baseDutyPoint != null) {
                         if ((baseUpToDate(tffSys, xParam) && baseUpToDate(tffSys,yParam)) || includeOutOfDate.Checked) {
                             // The base duty row is written with speed 100. Unlike the chart and table,
                             // the CSV carries no convergence flag.
-                            sWriter.WriteLine(string.Format(uiCulture, "100, {0}, {1}, Base Duty",
+                            sWriter.WriteLine(string.Format(csvCulture, "100, {0}, {1}, Base Duty",
                                 _baseDutyResults[tffSys][xParam].Value, _baseDutyResults[tffSys][yParam].Value));
                         }
                     }
@@ -441,7 +441,7 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
                             for (int j = 0; j < _maxFlowrates; j++) {
                                 if (_operatingPts[i][j] != null) {
                                     if ((UpToDate(tffSys, xParam,i,j) && UpToDate(tffSys,yParam,i,j)) || includeOutOfDate.Checked) {
-                                        sWriter.WriteLine(string.Format(uiCulture, "{0}, {1}, {2}", _speeds[i], _results[tffSys][i][j][xParam].Value, _results[tffSys][i][j][yParam].Value));
+                                        sWriter.WriteLine(string.Format(csvCulture, "{0}, {1}, {2}", _speeds[i], _results[tffSys][i][j][xParam].Value, _results[tffSys][i][j][yParam].Value));
                                     }
                                 }
                             }
