@@ -449,11 +449,6 @@ namespace Melmedex.TurboSystem.TurboSetupGUI
                     }
                     sWriter.WriteLine();
                 }
-                // The writer is flushed and closed before its stream. An exception before this point
-                // closes both on leaving the using blocks.
-                sWriter.Flush();
-                sWriter.Close();
-                fileStream.Close();
             }
         }
 
